@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Ice.Core;
 using Ice.Lib.Framework;
-using Ice.Lib.ExtendedProperties;
 
 namespace Erp.Adapters {
     /// <summary>

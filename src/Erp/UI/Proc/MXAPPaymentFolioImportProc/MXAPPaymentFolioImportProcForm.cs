@@ -8,10 +8,8 @@ using Epicor.ServiceModel.Channels;
 using Ice.Core;
 using Ice.Common;
 using Ice.Lib;
-using Ice.UI.FormFunctions;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.Lib.Customization;
 using Ice.Lib.ExtendedProps;
 using Ice.Lib.Report;
 

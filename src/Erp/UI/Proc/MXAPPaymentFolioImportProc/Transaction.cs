@@ -6,18 +6,13 @@ using System.Windows.Forms;
 
 using Ice.Lib;
 using Ice.Lib.Framework;
-using Ice.Lib.Customization;
 using Ice.Lib.ExtendedProps;
-using Ice.UI.FormFunctions;
 
 using Ice.Lib.Searches;
 using Ice.Common;
 
 using Erp.Adapters;
 using Erp.Proc;
-using Erp.Tablesets;
-using Erp.BO;
-using Erp.Global.Customization;
 using Epicor.ServiceModel.Utilities;
 
 

@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Erp.UI.Proc.MXAPPaymentFolioImportProc;
+using Ice.Core;
+using Ice.Lib.Framework;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>A temporary data folder with a payments store, and the form opened on it as the start program opens it.</summary>
+    public sealed class Client : IDisposable
+    {
+        public const string Rfc = "/cfdi:Comprobante/cfdi:Emisor/@Rfc", Uuid = "//tfd:TimbreFiscalDigital/@UUID", Num = "//pago20:Pago/@NumOperacion",
+            Date = "//pago20:Pago/@FechaPago", Amount = "//pago20:Pago/@Monto", Method = "//pago20:Pago/@FormaDePagoP";
+
+        public readonly string DataFolder = Path.Combine(Path.GetTempPath(), "folio-" + Guid.NewGuid().ToString("N"));
+        readonly List<Form> forms = new List<Form>();
+
+        public Client()
+        {
+            Directory.CreateDirectory(DataFolder);
+            File.WriteAllText(StorePath, "<APPayments>"
+                + Payment(101, 5001, "2026-11-03", "11600.00", "03", "AAA010101AAA")
+                + Payment(102, 5002, "2026-11-10", "4640.00", "03", "AAA010101AAA")
+                + Payment(103, 7001, "2026-11-12", "2320.00", "02", "BBB020202BBB") + "</APPayments>");
+        }
+
+        public string StorePath { get { return Path.Combine(DataFolder, "APPayments.xml"); } }
+        public Form Form { get { return forms.Last(); } }
+        public Transaction Trans { get { return (Transaction)Form.GetType().GetField("trans", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form); } }
+        public DataView Files { get { return Trans.XMLFilesView.dataView; } }
+        public DataView Payments { get { return Trans.APPaymentsView.dataView; } }
+        public DataRow Params { get { return Trans.ReportParmsView.CurrentDataRow; } }
+
+        static string Payment(int headNum, int checkNum, string date, string amount, string method, string rfc)
+        {
+            return string.Format("<APPayment><HeadNum>{0}</HeadNum><CheckNum>{1}</CheckNum><CheckDate>{2}T00:00:00</CheckDate><CheckAmt>{3}</CheckAmt>"
+                + "<PayMethod>{4}</PayMethod><SupplierTaxId>{5}</SupplierTaxId><FiscalFolio /></APPayment>", headNum, checkNum, date, amount, method, rfc);
+        }
+
+        /// <summary>Writes a payment receipt and returns its path.</summary>
+        public string Receipt(string name, string rfc, string uuid, string number = "5001", string date = "2026-11-03T12:30:00", string amount = "11600.00", string method = "03")
+        {
+            var path = Path.Combine(DataFolder, name);
+            File.WriteAllText(path, string.Format(
+                "<cfdi:Comprobante xmlns:cfdi=\"http://www.sat.gob.mx/cfd/4\"><cfdi:Emisor Rfc=\"{0}\"/><cfdi:Complemento>"
+                + "<pago20:Pagos xmlns:pago20=\"http://www.sat.gob.mx/Pagos20\"><pago20:Pago NumOperacion=\"{2}\" FechaPago=\"{3}\" Monto=\"{4}\" FormaDePagoP=\"{5}\"/></pago20:Pagos>"
+                + "<tfd:TimbreFiscalDigital xmlns:tfd=\"http://www.sat.gob.mx/TimbreFiscalDigital\" UUID=\"{1}\"/></cfdi:Complemento></cfdi:Comprobante>",
+                rfc, uuid, number, date, amount, method));
+            return path;
+        }
+
+        public Form Open(LaunchFormOptions options = null)
+        {
+            var launch = new Ice.Lib.App.Launch { Session = new Session(DataFolder, "tester", "MX01"), LaunchFormOptions = options };
+            var form = launch.CreateForm();
+            forms.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public T Find<T>(string name) where T : Control { return (T)Form.Controls.Find(name, true).Single(); }
+
+        public void Type(string textBox, string text) { Find<TextBox>(textBox).Text = text; }
+
+        /// <summary>Types the XPaths of the supplier's tax id and the fiscal folio, and the others with their flags as given.</summary>
+        public void TypeParams(bool number = false, bool date = false, bool amount = false, bool method = false)
+        {
+            Type("txtSupTaxIdXPath", Rfc);
+            Type("txtFiscalFolioXPath", Uuid);
+            Type("txtCheckNumXPath", Num);
+            Type("txtPayDateXPath", Date);
+            Type("txtCheckAmtXPath", Amount);
+            Type("txtPayMethodXPath", Method);
+            Find<CheckBox>("chCheckNumIsUsed").Checked = number;
+            Find<CheckBox>("chPayDateIsUsed").Checked = date;
+            Find<CheckBox>("chCheckAmtIsUsed").Checked = amount;
+            Find<CheckBox>("chPayMethodIsUsed").Checked = method;
+        }
+
+        public void Tool(string key)
+        {
+            var menu = Form.Controls.Find("_MXAPPaymentFolioImportProcForm_Toolbars_Dock_Area_Top", true).Single().Controls.OfType<MenuStrip>().Single();
+            menu.Items.Find(key, true).Single().PerformClick();
+        }
+
+        public void Click(string button) { Find<Button>(button).PerformClick(); Application.DoEvents(); }
+
+        /// <summary>Clicks the Files button and chooses these files in the open-file dialog.</summary>
+        public void ChooseFiles(params string[] paths)
+        {
+            Answer(f => f.Text == "Open", dialog =>
+            {
+                var boxes = AllControls(dialog).OfType<ComboBox>().ToList();
+                boxes[1].Text = string.Join(" ", paths.Select(p => "\"" + p + "\""));
+                AllControls(dialog).OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            }, () => Click("btnFilesToImport"));
+        }
+
+        /// <summary>Runs the action and returns the text of the message box it shows, which is answered.</summary>
+        public string Message(Action action)
+        {
+            string text = null;
+            Answer(f => f.GetType().Name == "MessageBoxForm", box =>
+            {
+                text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                box.Close();
+            }, action);
+            return text;
+        }
+
+        static void Answer(Func<Form, bool> isDialog, Action<Form> answer, Action action)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(isDialog);
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                answer(dialog);
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+        }
+
+        static IEnumerable<Control> AllControls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
+        }
+
+        public void Dispose()
+        {
+            forms.ForEach(f => f.Dispose());
+            Directory.Delete(DataFolder, true);
+        }
+    }
+}
