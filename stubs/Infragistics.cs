@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -350,23 +351,28 @@ namespace Infragistics.Win.UltraWinGrid
         public ViewStyleBand ViewStyleBand { get; set; }
     }
 
-    /// <summary>A data grid that lays out its bound columns as its band says: by visible position, hidden ones hidden.</summary>
+    /// <summary>A data grid that shows a bound view's columns as its band lays them out: by visible position, hidden ones hidden.</summary>
     public class UltraGrid : DataGridView
     {
         public UltraGrid() { AllowUserToAddRows = false; }
         public UltraGridLayout DisplayLayout { get; } = new UltraGridLayout();
 
-        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        protected override void OnDataSourceChanged(EventArgs e)
         {
-            var position = 0;
-            foreach (var column in DisplayLayout.BandsSerializer.SelectMany(b => b.Columns.Cast<UltraGridColumn>()).OrderBy(c => c.Header.VisiblePosition))
+            var view = DataSource as DataView;
+            if (view != null)
             {
-                if (!Columns.Contains(column.Key))
-                    continue;
-                Columns[column.Key].DisplayIndex = position++;
-                Columns[column.Key].Visible = !column.Hidden;
+                AutoGenerateColumns = false;
+                Columns.Clear();
+                foreach (var column in DisplayLayout.BandsSerializer.SelectMany(b => b.Columns.Cast<UltraGridColumn>()).Where(c => view.Table.Columns.Contains(c.Key)).OrderBy(c => c.Header.VisiblePosition))
+                {
+                    var gridColumn = view.Table.Columns[column.Key].DataType == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    gridColumn.Name = gridColumn.DataPropertyName = gridColumn.HeaderText = column.Key;
+                    gridColumn.Visible = !column.Hidden;
+                    Columns.Add(gridColumn);
+                }
             }
-            base.OnDataBindingComplete(e);
+            base.OnDataSourceChanged(e);
         }
     }
 

@@ -67,7 +67,16 @@ namespace Tests
             return form;
         }
 
-        public T Find<T>(string name) where T : Control { return (T)Form.Controls.Find(name, true).Single(); }
+        /// <summary>Finds a control, showing the tab that it lies on as a user would before using it.</summary>
+        public T Find<T>(string name) where T : Control
+        {
+            var control = (T)Form.Controls.Find(name, true).Single();
+            for (var parent = control.Parent; parent != null; parent = parent.Parent)
+                if (parent is TabPage)
+                    ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+            Application.DoEvents();
+            return control;
+        }
 
         public void Type(string textBox, string text) { Find<TextBox>(textBox).Text = text; }
 
@@ -89,7 +98,15 @@ namespace Tests
         public void Tool(string key)
         {
             var menu = Form.Controls.Find("_MXAPPaymentFolioImportProcForm_Toolbars_Dock_Area_Top", true).Single().Controls.OfType<MenuStrip>().Single();
-            menu.Items.Find(key, true).Single().PerformClick();
+            MenuItems(menu.Items).Single(i => i.Name == key).PerformClick();
+        }
+
+        /// <summary>Selects a grid's row as a user would, by making one of its cells the current one.</summary>
+        public void Select(string grid, int row)
+        {
+            var view = Find<DataGridView>(grid);
+            view.CurrentCell = view.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Application.DoEvents();
         }
 
         public void Click(string button) { Find<Button>(button).PerformClick(); Application.DoEvents(); }
@@ -131,6 +148,11 @@ namespace Tests
             timer.Start();
             action();
             timer.Dispose();
+        }
+
+        static IEnumerable<ToolStripItem> MenuItems(ToolStripItemCollection items)
+        {
+            return items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripMenuItem ? MenuItems(((ToolStripMenuItem)i).DropDownItems) : new ToolStripItem[0]));
         }
 
         static IEnumerable<Control> AllControls(Control parent)
