@@ -281,7 +281,7 @@ namespace Ice.Lib.Framework
             Trans = trans;
             ViewName = name;
             dataView = new DataView(table);
-            Manager.PositionChanged += (sender, e) => CheckRow();
+            Manager.PositionChanged += (sender, e) => Refresh();
         }
 
         public void SetParentView(EpiDataView parentView, string column)
@@ -298,25 +298,26 @@ namespace Ice.Lib.Framework
         {
             if (dataView.Count > 0)
                 Manager.Position = Math.Max(0, Math.Min(args.Row, dataView.Count - 1));
-            CheckRow();
-            ApplyRules();
+            Refresh();
         }
 
         void Filter()
         {
             var row = parent.CurrentDataRow;
             dataView.RowFilter = row == null ? "1 = 0" : string.Format("[{0}] = '{1}'", parentColumn, row[parentColumn].ToString().Replace("'", "''"));
-            CheckRow();
+            Refresh();
         }
 
-        void CheckRow()
+        /// <summary>When the current row has changed, refilters the child views and raises EpiRowChanged; then applies the row rules.</summary>
+        void Refresh()
         {
             var row = CurrentDataRow;
-            if (row == lastRow)
-                return;
-            lastRow = row;
-            children.ForEach(c => c.Filter());
-            EpiRowChanged?.Invoke(new EpiRowChangedArgs());
+            if (row != lastRow)
+            {
+                lastRow = row;
+                children.ForEach(c => c.Filter());
+                EpiRowChanged?.Invoke(new EpiRowChangedArgs());
+            }
             ApplyRules();
         }
 
@@ -505,10 +506,11 @@ namespace Ice.Lib.Framework
             foreach (Control control in parent.Controls)
             {
                 var bound = control as IEpiBound;
+                var parts = bound?.EpiBinding?.Split('.');
                 EpiDataView view;
-                if (bound != null && bound.EpiBinding != null && trans.Views.TryGetValue(bound.EpiBinding.Split('.')[0], out view))
+                if (parts != null && trans.Views.TryGetValue(parts[0], out view))
                 {
-                    bound.Bind(view, bound.EpiBinding.Split('.').Skip(1).FirstOrDefault());
+                    bound.Bind(view, parts.Length > 1 ? parts[1] : null);
                     trans.BoundControls.Add(control);
                 }
                 Bind(control);
