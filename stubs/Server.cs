@@ -207,7 +207,8 @@ namespace Erp.Proxy.Proc
                 file["HeadNum"] = 0;
                 AddCandidates(ds, file, ds.MXAPPaymentFolioImportParam[0], LoadStore());
             }
-            ds.AcceptChanges();
+            // The file row is the client's own edit, still being committed by its grid: only the candidates come back settled.
+            ds.APPaymentFolioImport.AcceptChanges();
         }
 
         public int UpdateFiscalFolio(MXAPPaymentFolioImportDataSet ds)

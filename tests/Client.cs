@@ -109,6 +109,17 @@ namespace Tests
             Application.DoEvents();
         }
 
+        /// <summary>Ticks a check box cell as a user would: edits it, then leaves it for the row's first cell.</summary>
+        public void Tick(string grid, int row, string column)
+        {
+            var view = Find<DataGridView>(grid);
+            view.CurrentCell = view.Rows[row].Cells[column];
+            view.BeginEdit(false);
+            ((IDataGridViewEditingCell)view.CurrentCell).EditingCellFormattedValue = true;
+            view.NotifyCurrentCellDirty(true);
+            Select(grid, row == 0 ? 1 : 0);
+        }
+
         public void Click(string button) { Find<Button>(button).PerformClick(); Application.DoEvents(); }
 
         /// <summary>Clicks the Files button and chooses these files in the open-file dialog.</summary>

@@ -84,13 +84,18 @@ namespace Tests
             {
                 client.Open();
                 client.TypeParams();
-                client.ChooseFiles(client.Receipt("good.xml", "AAA010101AAA", "UUID-1"));
+                client.ChooseFiles(client.Receipt("a.xml", "AAA010101AAA", "UUID-1"), client.Receipt("b.xml", "BBB020202BBB", "UUID-2", "7001"));
                 client.Select("grdPayments", 1);
                 client.Click("btnMatch");
                 var file = client.Files[0].Row;
                 Assert.Equal(102, file["HeadNum"]);
                 Assert.True((bool)file["IsMatched"]);
                 Assert.Empty(client.Payments);
+                client.Tick("grdFiles", 1, "IsMatched");
+                Assert.True((bool)client.Files[1]["IsMatched"]);
+                client.Select("grdFiles", 1);
+                Assert.Empty(client.Payments);
+                client.Select("grdFiles", 0);
                 file["IsMatched"] = false;
                 Assert.Equal(0, file["HeadNum"]);
                 Assert.Equal(2, client.Payments.Count);
