@@ -117,8 +117,8 @@ namespace Tests
                 client.ChooseFiles(receipt);
                 client.Click("btnMatch");
                 Assert.Equal("Payments updated: 1", client.Message(() => client.Click("btnUpdateFiscalFolio")));
-                Assert.Contains("<HeadNum>101</HeadNum><CheckNum>5001</CheckNum>", File.ReadAllText(client.StorePath).Replace("\n", "").Replace(" ", "").Replace("\r", ""));
-                Assert.Contains("UUID-1", File.ReadAllText(client.StorePath));
+                var folios = System.Xml.Linq.XDocument.Load(client.StorePath).Descendants("APPayment").ToDictionary(p => p.Element("HeadNum").Value, p => p.Element("FiscalFolio").Value);
+                Assert.Equal(new[] { "UUID-1", "", "" }, new[] { folios["101"], folios["102"], folios["103"] });
                 Assert.Empty(client.Files);
                 Assert.Empty(client.Payments);
             }
