@@ -39,7 +39,10 @@ namespace Infragistics.Win.UltraWinStatusBar
 
     public class UltraStatusBar : StatusStrip, ISupportInitialize
     {
-        public UltraStatusBar() { Panels = new PanelsCollection(this); }
+        readonly Timer clock = new Timer { Interval = 1000 };
+        public UltraStatusBar() { Panels = new PanelsCollection(this); clock.Tick += (s, e) => Panels.ShowNow(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); clock.Start(); }
+        protected override void Dispose(bool disposing) { if (disposing) clock.Dispose(); base.Dispose(disposing); }
         public PanelsCollection Panels { get; private set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -56,11 +59,16 @@ namespace Infragistics.Win.UltraWinStatusBar
         {
             foreach (var panel in range)
             {
-                if (panel.Style != PanelStyle.Text)
-                    panel.Label.Text = panel.Style == PanelStyle.Date ? DateTime.Now.ToShortDateString() : DateTime.Now.ToShortTimeString();
                 panels.Add(panel);
                 bar.Items.Add(panel.Label);
             }
+            ShowNow();
+        }
+
+        internal void ShowNow()
+        {
+            foreach (var panel in panels.FindAll(p => p.Style != PanelStyle.Text))
+                panel.Label.Text = panel.Style == PanelStyle.Date ? DateTime.Now.ToShortDateString() : DateTime.Now.ToShortTimeString();
         }
     }
 }

@@ -201,11 +201,18 @@ namespace Erp.Proxy.Proc
 
         public void OnMatchedChanged(MXAPPaymentFolioImportDataSet ds, bool isMatched, string fileName)
         {
+            var file = ds.PaymentXmlFile.Rows.Cast<DataRow>().First(r => r["FileName"].Equals(fileName));
             if (!isMatched)
             {
-                var file = ds.PaymentXmlFile.Rows.Cast<DataRow>().First(r => r["FileName"].Equals(fileName));
                 file["HeadNum"] = 0;
                 AddCandidates(ds, file, ds.MXAPPaymentFolioImportParam[0], LoadStore());
+            }
+            else if (file["HeadNum"].Equals(0))
+            {
+                // Ticked without Match: the file takes its one candidate, deleted by the client just before.
+                var candidates = ds.APPaymentFolioImport.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Deleted && r["FileName", DataRowVersion.Original].Equals(fileName)).ToList();
+                if (candidates.Count == 1)
+                    file["HeadNum"] = candidates[0]["HeadNum", DataRowVersion.Original];
             }
             // The file row is the client's own edit, still being committed by its grid: only the candidates come back settled.
             ds.APPaymentFolioImport.AcceptChanges();

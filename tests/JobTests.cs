@@ -93,6 +93,7 @@ namespace Tests
                 Assert.Empty(client.Payments);
                 client.Tick("grdFiles", 1, "IsMatched");
                 Assert.True((bool)client.Files[1]["IsMatched"]);
+                Assert.Equal(103, client.Files[1]["HeadNum"]);
                 client.Select("grdFiles", 1);
                 Assert.Empty(client.Payments);
                 client.Select("grdFiles", 0);
