@@ -27,8 +27,11 @@ namespace Erp.Proc
                 + "RecurringTask:Boolean ProcessCompany ProcessSystemCode ProcessID ProcessTaskNum:Int32"));
             Tables.Add(new Table<PaymentXmlFileRow>("PaymentXmlFile", "FileName SupplierTaxId FiscalFolio CheckNum:Int32 CheckDate:DateTime CheckAmt:Decimal PayMethod "
                 + "ErrorMessage HeadNum:Int32 IsMatched:Boolean RowMod"));
-            Tables.Add(new Table<APPaymentFolioImportRow>("APPaymentFolioImport", "FileName HeadNum:Int32 CheckNum:Int32 CheckDate:DateTime CheckAmt:Decimal PayMethod SupplierTaxId FiscalFolio"));
+            Tables.Add(new Table<APPaymentFolioImportRow>("APPaymentFolioImport", "FileName " + PaymentColumns));
         }
+
+        /// <summary>The columns of a payment in the store; a candidate is a payment with the file's name.</summary>
+        internal const string PaymentColumns = "HeadNum:Int32 CheckNum:Int32 CheckDate:DateTime CheckAmt:Decimal PayMethod SupplierTaxId FiscalFolio";
 
         public Table<DataRow> MXAPPaymentFolioImportParam { get { return (Table<DataRow>)Tables["MXAPPaymentFolioImportParam"]; } }
         public Table<PaymentXmlFileRow> PaymentXmlFile { get { return (Table<PaymentXmlFileRow>)Tables["PaymentXmlFile"]; } }
@@ -193,7 +196,7 @@ namespace Erp.Proxy.Proc
         DataTable LoadStore()
         {
             var store = new DataTable("APPayment");
-            MXAPPaymentFolioImportDataSet.AddColumns(store, "HeadNum:Int32 CheckNum:Int32 CheckDate:DateTime CheckAmt:Decimal PayMethod SupplierTaxId FiscalFolio");
+            MXAPPaymentFolioImportDataSet.AddColumns(store, MXAPPaymentFolioImportDataSet.PaymentColumns);
             new DataSet("APPayments").Tables.Add(store);
             store.DataSet.ReadXml(StorePath);
             return store;
