@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>A temporary data folder with a payments store, and the form opened on it as the start program opens it.</summary>
+    /// <summary>A temporary data folder with the sample payments store (stubs/Data), and the form opened on it as the start program opens it.</summary>
     public sealed class Client : IDisposable
     {
         public const string Rfc = "/cfdi:Comprobante/cfdi:Emisor/@Rfc", Uuid = "//tfd:TimbreFiscalDigital/@UUID", Num = "//pago20:Pago/@NumOperacion",
@@ -26,10 +26,7 @@ namespace Tests
         public Client()
         {
             Directory.CreateDirectory(DataFolder);
-            File.WriteAllText(StorePath, "<APPayments>"
-                + Payment(101, 5001, "2026-11-03", "11600.00", "03", "AAA010101AAA")
-                + Payment(102, 5002, "2026-11-10", "4640.00", "03", "AAA010101AAA")
-                + Payment(103, 7001, "2026-11-12", "2320.00", "02", "BBB020202BBB") + "</APPayments>");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "APPayments.xml"), StorePath);
         }
 
         public string StorePath { get { return Path.Combine(DataFolder, "APPayments.xml"); } }
@@ -38,12 +35,6 @@ namespace Tests
         public DataView Files { get { return Trans.XMLFilesView.dataView; } }
         public DataView Payments { get { return Trans.APPaymentsView.dataView; } }
         public DataRow Params { get { return Trans.ReportParmsView.CurrentDataRow; } }
-
-        static string Payment(int headNum, int checkNum, string date, string amount, string method, string rfc)
-        {
-            return string.Format("<APPayment><HeadNum>{0}</HeadNum><CheckNum>{1}</CheckNum><CheckDate>{2}T00:00:00</CheckDate><CheckAmt>{3}</CheckAmt>"
-                + "<PayMethod>{4}</PayMethod><SupplierTaxId>{5}</SupplierTaxId><FiscalFolio /></APPayment>", headNum, checkNum, date, amount, method, rfc);
-        }
 
         /// <summary>Writes a payment receipt and returns its path.</summary>
         public string Receipt(string name, string rfc, string uuid, string number = "5001", string date = "2026-11-03T12:30:00", string amount = "11600.00", string method = "03")
