@@ -204,7 +204,7 @@ namespace Erp.Proxy.Proc
 
         public void OnMatchedChanged(MXAPPaymentFolioImportDataSet ds, bool isMatched, string fileName)
         {
-            var file = ds.PaymentXmlFile.Rows.Cast<DataRow>().First(r => r["FileName"].Equals(fileName));
+            var file = ds.PaymentXmlFile.Rows.Cast<DataRow>().First(r => r.RowState != DataRowState.Deleted && r["FileName"].Equals(fileName));
             if (!isMatched)
             {
                 file["HeadNum"] = 0;
@@ -225,7 +225,7 @@ namespace Erp.Proxy.Proc
         {
             var store = LoadStore();
             var updated = 0;
-            foreach (var file in ds.PaymentXmlFile.Rows.Cast<DataRow>().Where(r => (bool)r["IsMatched"]))
+            foreach (var file in ds.PaymentXmlFile.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && (bool)r["IsMatched"]))
                 foreach (var payment in store.Rows.Cast<DataRow>().Where(p => p["HeadNum"].Equals(file["HeadNum"])))
                 {
                     payment["FiscalFolio"] = file["FiscalFolio"];

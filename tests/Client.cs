@@ -111,6 +111,15 @@ namespace Tests
             Select(grid, row == 0 ? 1 : 0);
         }
 
+        /// <summary>Deletes a grid's row as a user would: selects it by its header, then presses Delete.</summary>
+        public void Delete(string grid, int row)
+        {
+            var view = Find<DataGridView>(grid);
+            view.Rows[row].Selected = true;
+            typeof(DataGridView).GetMethod("ProcessDeleteKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { Keys.Delete });
+            Application.DoEvents();
+        }
+
         public void Click(string button) { Find<Button>(button).PerformClick(); Application.DoEvents(); }
 
         /// <summary>Clicks the Files button and chooses these files in the open-file dialog.</summary>

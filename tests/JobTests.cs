@@ -100,6 +100,10 @@ namespace Tests
                 file["IsMatched"] = false;
                 Assert.Equal(0, file["HeadNum"]);
                 Assert.Equal(2, client.Payments.Count);
+                client.Delete("grdPayments", 0);
+                client.Select("grdPayments", 0);
+                client.Click("btnMatch");
+                Assert.Equal(102, file["HeadNum"]);
             }
         }
 
@@ -115,7 +119,9 @@ namespace Tests
                 var before = File.ReadAllText(client.StorePath);
                 Assert.Equal("Payments updated: 0", client.Message(() => client.Click("btnUpdateFiscalFolio")));
                 Assert.Equal(before, File.ReadAllText(client.StorePath));
-                client.ChooseFiles(receipt);
+                client.ChooseFiles(receipt, client.Receipt("removed.xml", "BBB020202BBB", "UUID-2", "7001"));
+                client.Delete("grdFiles", 1);
+                client.Select("grdFiles", 0);
                 client.Click("btnMatch");
                 Assert.Equal("Payments updated: 1", client.Message(() => client.Click("btnUpdateFiscalFolio")));
                 var folios = System.Xml.Linq.XDocument.Load(client.StorePath).Descendants("APPayment").ToDictionary(p => p.Element("HeadNum").Value, p => p.Element("FiscalFolio").Value);
@@ -174,6 +180,9 @@ namespace Tests
                 client.Open(new ReportArgs { agentID = "agent", angetSchedNum = 7, agentTaskNum = 3 });
                 Assert.Equal(Client.Rfc, client.Params["SupTaxIdXPath"]);
                 Assert.True((bool)client.Params["CheckAmtIsUsed"]);
+                client.Trans.ReportParmsView.dataView.Table.Clear();
+                client.Trans.GetParamsFromAgent("agent", 7, 3);
+                Assert.Equal(Client.Rfc, client.Params["SupTaxIdXPath"]);
                 client.Type("txtSupTaxIdXPath", "/process");
                 client.Trans.SaveProcessTask("MX01", "Erp", "FOLIOS", 2);
                 client.Open(new ProcessArgs { processCompany = "MX01", processSystemCode = "Erp", processID = "FOLIOS", taskNum = 2 });

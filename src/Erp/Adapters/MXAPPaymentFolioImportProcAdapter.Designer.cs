@@ -144,7 +144,7 @@ namespace Erp.Adapters {
 			try
 			{
 				resultDs = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-                if (this.processData.MXAPPaymentFolioImportParam.Count > 0)
+                if (resultDs.MXAPPaymentFolioImportParam.Count > 0)
                 {
                     this.processData.Clear();
                     this.processData.Merge(resultDs, false, MissingSchemaAction.Ignore);

@@ -741,8 +741,9 @@ namespace Erp.UI.Proc.MXAPPaymentFolioImportProc
             {
                 trans.GetNewParameters();
             }
-            catch
+            catch (Exception ex)
             {
+                ExceptionBox.Show(ex);
             }
         }
 

@@ -317,10 +317,10 @@ namespace Erp.UI.Proc.MXAPPaymentFolioImportProc
 
 		private void setDeletedForAPPayments(string fileName)
 		{
-			for (int i = 0; i < adapter.ProcessData.APPaymentFolioImport.Count; i++)
+			for (int i = adapter.ProcessData.APPaymentFolioImport.Count - 1; i >= 0; i--)
 			{
 				Erp.Proc.MXAPPaymentFolioImportDataSet.APPaymentFolioImportRow aPPaymentFolioImportRow = adapter.ProcessData.APPaymentFolioImport[i];
-				if (String.Equals(aPPaymentFolioImportRow.FileName, fileName, StringComparison.OrdinalIgnoreCase))
+				if (aPPaymentFolioImportRow.RowState != DataRowState.Deleted && String.Equals(aPPaymentFolioImportRow.FileName, fileName, StringComparison.OrdinalIgnoreCase))
 				{
 					adapter.ProcessData.APPaymentFolioImport[i].Delete();
 				}
@@ -332,7 +332,7 @@ namespace Erp.UI.Proc.MXAPPaymentFolioImportProc
 			for (int i = 0; i < adapter.ProcessData.PaymentXmlFile.Count; i++)
 			{
 				Erp.Proc.MXAPPaymentFolioImportDataSet.PaymentXmlFileRow xmlFilesRow = adapter.ProcessData.PaymentXmlFile[i];
-				if (xmlFilesRow.IsMatched)
+				if (xmlFilesRow.RowState != DataRowState.Deleted && xmlFilesRow.IsMatched)
 					setRowMod(xmlFilesRow);
 			}
 		}
