@@ -281,7 +281,7 @@ namespace Ice.Lib.Framework
             Trans = trans;
             ViewName = name;
             dataView = new DataView(table);
-            Manager.PositionChanged += (sender, e) => Refresh();
+            Manager.CurrentChanged += (sender, e) => Refresh();
         }
 
         public void SetParentView(EpiDataView parentView, string column)

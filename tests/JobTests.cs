@@ -119,10 +119,9 @@ namespace Tests
                 var before = File.ReadAllText(client.StorePath);
                 Assert.Equal("Payments updated: 0", client.Message(() => client.Click("btnUpdateFiscalFolio")));
                 Assert.Equal(before, File.ReadAllText(client.StorePath));
-                client.ChooseFiles(receipt, client.Receipt("removed.xml", "BBB020202BBB", "UUID-2", "7001"));
-                client.Delete("grdFiles", 1);
-                client.Select("grdFiles", 0);
-                client.Click("btnMatch");
+                client.ChooseFiles(client.Receipt("removed.xml", "BBB020202BBB", "UUID-2", "7001"), receipt);
+                client.Delete("grdFiles", 0);
+                Assert.Null(client.Message(() => client.Click("btnMatch")));
                 Assert.Equal("Payments updated: 1", client.Message(() => client.Click("btnUpdateFiscalFolio")));
                 var folios = System.Xml.Linq.XDocument.Load(client.StorePath).Descendants("APPayment").ToDictionary(p => p.Element("HeadNum").Value, p => p.Element("FiscalFolio").Value);
                 Assert.Equal(new[] { "UUID-1", "", "" }, new[] { folios["101"], folios["102"], folios["103"] });
