@@ -69,21 +69,21 @@ namespace Erp.UI.Proc.MXAPPaymentFolioImportProc
 			rrFileMatched.AddAction(rsFileMatched);
 			XMLFilesView.AddRowRule(rrFileMatched);
 
-			Ice.Lib.ExtendedProps.RowRule rrEnableMatch = new Ice.Lib.ExtendedProps.RowRule(string.Empty, xmlFilesExist, string.Empty);
-			rrEnableMatch.AddAction(Ice.Lib.ExtendedProps.RuleAction.DisableColumns(this, "MXAPPaymentFolioImportParam", ((IList)new string[] { "MatchBtn", "UpdateFiscalFolioBtn" })));
-			base.ReportParmsView.AddRowRule(rrEnableMatch);
+			Ice.Lib.ExtendedProps.RowRule rrEnableMatchAndUpdate = new Ice.Lib.ExtendedProps.RowRule(string.Empty, noXmlFiles, string.Empty);
+			rrEnableMatchAndUpdate.AddAction(Ice.Lib.ExtendedProps.RuleAction.DisableColumns(this, "MXAPPaymentFolioImportParam", ((IList)new string[] { "MatchBtn", "UpdateFiscalFolioBtn" })));
+			base.ReportParmsView.AddRowRule(rrEnableMatchAndUpdate);
 
-			Ice.Lib.ExtendedProps.RowRule rrEnableUpdateBtn = new Ice.Lib.ExtendedProps.RowRule(string.Empty, rowsSelected, string.Empty);
-			rrEnableUpdateBtn.AddAction(Ice.Lib.ExtendedProps.RuleAction.DisableColumns(this, "MXAPPaymentFolioImportParam", ((IList)new string[] { "MatchBtn" })));
-			base.ReportParmsView.AddRowRule(rrEnableUpdateBtn);
+			Ice.Lib.ExtendedProps.RowRule rrEnableMatchBtn = new Ice.Lib.ExtendedProps.RowRule(string.Empty, rowsNotSelected, string.Empty);
+			rrEnableMatchBtn.AddAction(Ice.Lib.ExtendedProps.RuleAction.DisableColumns(this, "MXAPPaymentFolioImportParam", ((IList)new string[] { "MatchBtn" })));
+			base.ReportParmsView.AddRowRule(rrEnableMatchBtn);
 		}
 
-		private bool xmlFilesExist(RowRuleDelegateArgs args)
+		private bool noXmlFiles(RowRuleDelegateArgs args)
 		{
 			return !XMLFilesView.HasRow;
 		}
 
-		private bool rowsSelected(RowRuleDelegateArgs args)
+		private bool rowsNotSelected(RowRuleDelegateArgs args)
 		{
 			return (XMLFilesView.CurrentDataRow == null || APPaymentsView.CurrentDataRow == null);
 		}
