@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
@@ -70,11 +69,11 @@ namespace Erp.UI.Proc.MXAPPaymentFolioImportProc
 			XMLFilesView.AddRowRule(rrFileMatched);
 
 			Ice.Lib.ExtendedProps.RowRule rrEnableMatchAndUpdate = new Ice.Lib.ExtendedProps.RowRule(string.Empty, noXmlFiles, string.Empty);
-			rrEnableMatchAndUpdate.AddAction(Ice.Lib.ExtendedProps.RuleAction.DisableColumns(this, "MXAPPaymentFolioImportParam", ((IList)new string[] { "MatchBtn", "UpdateFiscalFolioBtn" })));
+			rrEnableMatchAndUpdate.AddAction(Ice.Lib.ExtendedProps.RuleAction.DisableColumns(this, "MXAPPaymentFolioImportParam", new string[] { "MatchBtn", "UpdateFiscalFolioBtn" }));
 			base.ReportParmsView.AddRowRule(rrEnableMatchAndUpdate);
 
 			Ice.Lib.ExtendedProps.RowRule rrEnableMatchBtn = new Ice.Lib.ExtendedProps.RowRule(string.Empty, rowsNotSelected, string.Empty);
-			rrEnableMatchBtn.AddAction(Ice.Lib.ExtendedProps.RuleAction.DisableColumns(this, "MXAPPaymentFolioImportParam", ((IList)new string[] { "MatchBtn" })));
+			rrEnableMatchBtn.AddAction(Ice.Lib.ExtendedProps.RuleAction.DisableColumns(this, "MXAPPaymentFolioImportParam", new string[] { "MatchBtn" }));
 			base.ReportParmsView.AddRowRule(rrEnableMatchBtn);
 		}
 
