@@ -89,9 +89,7 @@ namespace Erp.UI.Proc.MXAPPaymentFolioImportProc
 
         public bool GetDefaults()
         {
-            bool result = false;
-
-			result = adapter.GetDefaults();
+            bool result = adapter.GetDefaults();
 
 			if (base.ReportParmsView.dataView.Count > 0)
 			{
@@ -265,8 +263,7 @@ namespace Erp.UI.Proc.MXAPPaymentFolioImportProc
 
 		protected override bool adapterGetNewParameters()
 		{
-			var retVal = true;
-			retVal = adapter.GetNewParameters();
+			var retVal = adapter.GetNewParameters();
 			if (base.ReportParmsView.dataView.Count > 0)
 			{
 				loadParams();
@@ -318,8 +315,8 @@ namespace Erp.UI.Proc.MXAPPaymentFolioImportProc
 		{
 			for (int i = adapter.ProcessData.APPaymentFolioImport.Count - 1; i >= 0; i--)
 			{
-				Erp.Proc.MXAPPaymentFolioImportDataSet.APPaymentFolioImportRow aPPaymentFolioImportRow = adapter.ProcessData.APPaymentFolioImport[i];
-				if (aPPaymentFolioImportRow.RowState != DataRowState.Deleted && String.Equals(aPPaymentFolioImportRow.FileName, fileName, StringComparison.OrdinalIgnoreCase))
+				Erp.Proc.MXAPPaymentFolioImportDataSet.APPaymentFolioImportRow paymentRow = adapter.ProcessData.APPaymentFolioImport[i];
+				if (paymentRow.RowState != DataRowState.Deleted && String.Equals(paymentRow.FileName, fileName, StringComparison.OrdinalIgnoreCase))
 				{
 					adapter.ProcessData.APPaymentFolioImport[i].Delete();
 				}
